@@ -4,7 +4,6 @@ using PosCommons.CommonMethod;
 using PosCommons.Model;
 using PosCommons.Model.DistributeModel;
 using PosCommons.Model.ProductStore;
-using PosCommons.Model.ShopModel;
 using PosCommons.Model.UserModel;
 using PosCommons.Moudule;
 using PosCommons.NetWork;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -43,7 +42,7 @@ namespace Delivery
                 //按钮置灰防止过快点击
                 btnComplete.Enabled = false;
                 //检测网络是否正常
-                if (!CommonMethod.DevMethod.IsConnectInternet())
+                if (!DevMethod.IsConnectInternet())
                 {
                     TipsDialog.show("提示信息", "请检查网络！");
                     TipsDialog.second = 3;

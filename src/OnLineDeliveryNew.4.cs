@@ -1,11 +1,7 @@
-using PosCommons.CirculationModule;
 using PosCommons.CommonMethod;
-using PosCommons.Globalization;
 using PosCommons.Model.DistributeModel;
-using PosCommons.Model.Product;
 using PosCommons.Model.ProductStore;
 using PosCommons.NetWork;
-using PosCommons.Printer;
 using PosCommons.UI;
 using PosCommons.Model.UserModel;
 using DevExpress.XtraEditors.Repository;
@@ -15,21 +11,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using PosCommons.AsyncRequst;
 using PosCommons;
 using DevExpress.XtraGrid.Columns;
-using PosCommons.CommonMethod.LogServer;
 using NLog;
-using PosCommons.Model.Journal;
-using DevExpress.XtraGrid.Views.Layout;
-using PosCommons.Model.ProductDocSequenceId;
-using PosCommons.Model.ProductPO;
-using PosCommons.Model.TransferModel;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using PosCommons.AsyncRequst.Module;
-using PosCommons.Boh.Model;
-using PosCommons.Boh.Db;
 
 namespace Delivery
 {
@@ -251,7 +237,7 @@ namespace Delivery
         {
             // The query window is shown modally and is not topmost, so this form waits until it is
             // closed.
-            OnLineDeliveryQueryNew f = new OnLineDeliveryQueryNew();
+            NewOnLineDeliveryQuery f = new NewOnLineDeliveryQuery();
             f.TopLevel = true;
             f.TopMost = false;
             f.ShowDialog();

@@ -225,12 +225,12 @@ namespace Delivery.DAL
                 }
                 catch (Exception ex)
                 {
-                    db.Close();
                     ret.msg = ex.Message;
                     ret.flag = "F";
-                    // The rollback runs after Close; changing this order changes what the
-                    // transaction sees.
+                    // The rollback runs before Close: a closed connection has already ended the
+                    // transaction, and Rollback would then throw.
                     trans.Rollback();
+                    db.Close();
                     return ret;
                 }
                 finally

@@ -1,0 +1,189 @@
+// Test fixture and helpers: both server stand-ins on free loopback ports with a pos.ini that points
+// at them and a fresh SQLite file; every test body runs on one WinForms UI thread, and modal
+// dialogs are answered from a WinForms timer.
+using System;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using PosCommons.Model.UserModel;
+using PosCommons.UI;
+using Xunit;
+
+namespace Delivery.Tests
+{
+    [CollectionDefinition("ui")]
+    public class UiCollection : ICollectionFixture<Servers>
+    {
+    }
+
+    public sealed class Servers : IDisposable
+    {
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "delivery-tests-" + Guid.NewGuid().ToString("N"));
+        public readonly string CreditUrl;
+        public readonly string ConnectionString;
+        private readonly Process sql;
+        private readonly Process http;
+
+        public Servers()
+        {
+            Directory.CreateDirectory(Dir);
+            int httpPort = FreePort(), sqlPort = FreePort();
+            CreditUrl = "http://127.0.0.1:" + httpPort;
+            ConnectionString = "Data Source=127.0.0.1," + sqlPort + ";Initial Catalog=POS;User ID=sa;Password=sa;Connect Timeout=5";
+            WriteIni("1.235", CreditUrl);
+            DirectoryInfo bin = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\'));
+            string root = bin.Parent.Parent.Parent.Parent.Parent.FullName, configuration = bin.Parent.Name;
+            sql = Start(root, configuration, "SqlServer", sqlPort + " \"" + Path.Combine(Dir, "pos.db") + "\" \"" + Path.Combine(root, "src", "schema.sql") + "\"");
+            http = Start(root, configuration, "HeadOffice", httpPort.ToString());
+            Environment.CurrentDirectory = Dir;
+            UserLoginModel.PRODUCT_STORE_ID = "S001";
+            UserLoginModel.STORE_NAME = "一号门店";
+            UserLoginModel.PARTY_ID = "U001";
+            UserLoginModel.PHONE_MOBILE = "13800000000";
+        }
+
+        /// <summary>Writes pos.ini: the scale's weight ("" is underload) and the head-office address.</summary>
+        public void WriteIni(string weight, string creditUrl)
+        {
+            File.WriteAllText(Path.Combine(Dir, "pos.ini"), "[System]\nscaleId=01\nCREDIT_URL=" + creditUrl + "\n[DataBase]\nConnectionString=" + ConnectionString + "\n[Scale]\nweight=" + weight + "\n");
+        }
+
+        /// <summary>Runs a statement on the local database; returns the first column of the first row.</summary>
+        public object Sql(string sql, params SqlParameter[] paras)
+        {
+            using (SqlConnection conn = new SqlConnection(ConnectionString))
+            using (SqlCommand cmd = new SqlCommand(sql, conn))
+            {
+                cmd.Parameters.AddRange(paras);
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        private static Process Start(string root, string configuration, string name, string args)
+        {
+            string dll = Path.Combine(root, "stubs", name, "bin", configuration, "net10.0", name + ".dll");
+            ProcessStartInfo psi = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + args) { UseShellExecute = false, RedirectStandardOutput = true };
+            Process process = Process.Start(psi);
+            string line;
+            while ((line = process.StandardOutput.ReadLine()) != null && !line.Contains("listening"))
+            {
+            }
+            Assert.True(line != null, name + " did not start");
+            return process;
+        }
+
+        public void Dispose()
+        {
+            foreach (Process p in new[] { sql, http })
+            {
+                try { p.Kill(); } catch (InvalidOperationException) { }
+            }
+        }
+    }
+
+    /// <summary>One WinForms thread for all tests, and the helpers that drive the forms.</summary>
+    public static class Ui
+    {
+        private static readonly Control marshal = StartThread();
+
+        private static Control StartThread()
+        {
+            Control control = null;
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread thread = new Thread(() =>
+            {
+                control = new Control();
+                control.CreateControl();
+                IntPtr handle = control.Handle;
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+            return control;
+        }
+
+        /// <summary>Runs the body on the UI thread, then closes every form it left open.</summary>
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            ManualResetEvent done = new ManualResetEvent(false);
+            marshal.BeginInvoke((MethodInvoker)delegate
+            {
+                try { body(); }
+                catch (Exception e) { error = e; }
+                finally
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        f.Dispose();
+                    done.Set();
+                }
+            });
+            Assert.True(done.WaitOne(TimeSpan.FromMinutes(2)), "the test body did not finish");
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>Pumps messages until the condition holds or the time is up.</summary>
+        public static bool Pump(Func<bool> until, int milliseconds = 5000)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!until() && watch.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return until();
+        }
+
+        /// <summary>Once a form of type T opens, runs the answer on it (a modal dialog is answered this way).</summary>
+        public static void Answer<T>(Action<T> answer) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Dispose();
+                answer(form);
+            };
+            timer.Start();
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        public static void Click(object owner, string button)
+        {
+            Field<Button>(owner, button).PerformClick();
+        }
+
+        /// <summary>The text of the last tip shown.</summary>
+        public static string Tip
+        {
+            get { return TipsDialog.dialog == null ? null : TipsDialog.dialog.lblMsg.Text; }
+        }
+    }
+}
