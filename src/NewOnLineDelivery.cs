@@ -212,6 +212,7 @@ namespace Delivery
                 {
                     return;
                 }
+                categoryName = proCategoryName;
                 foreach (PosCommons.UI.SoundButton mysb in cbuttons)
                 {
                     mysb.Appearance.BackColor = Color.FromArgb(104, 131, 244);
@@ -697,6 +698,24 @@ namespace Delivery
                 // Scrolling the top row to the focused row keeps the page aligned with the 6-row
                 // grid, because the grid has no scroll bars.
                 gvData.TopRowIndex = gvData.FocusedRowHandle;
+            }
+        }
+        /// <summary>
+        /// 切换焦点行
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void gvData_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            // currentP is the page of the focused row, counted from 1: row 6 is on page 2.
+            currentP = (e.FocusedRowHandle + 1) / pageS;
+            if ((e.FocusedRowHandle + 1) % pageS > 0)
+            {
+                currentP++;
+            }
+            if (currentP == 0)
+            {
+                currentP = 1;
             }
         }
         /// <summary>

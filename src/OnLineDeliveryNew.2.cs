@@ -134,7 +134,7 @@ namespace Delivery
                 if (dt2 == null)
                     dt2 = DateTime.Now;
                 DateTime dt1 = DateTime.Now;
-                if ((dt1 - dt2.Value).Minutes < 1)
+                if ((dt1 - dt2.Value).TotalMinutes < 1)
                 {
                     TipsDialog.show("提示信息", "已进行通讯，如需进行再次通讯，请一分钟后再试！");
                     TipsDialog.second = 3;

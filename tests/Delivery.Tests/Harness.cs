@@ -67,6 +67,12 @@ namespace Delivery.Tests
             }
         }
 
+        /// <summary>Asks the head-office stand-in, e.g. "getDBItem?docId=...".</summary>
+        public Newtonsoft.Json.Linq.JObject HeadOffice(string query)
+        {
+            return Newtonsoft.Json.Linq.JObject.Parse(PosCommons.NetWork.RestClient.getProduct(CreditUrl + "/api/system/deliveryDB/" + query));
+        }
+
         private static int FreePort()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
@@ -155,19 +161,29 @@ namespace Delivery.Tests
             return until();
         }
 
-        /// <summary>Once a form of type T opens, runs the answer on it (a modal dialog is answered this way).</summary>
-        public static void Answer<T>(Action<T> answer) where T : Form
+        /// <summary>Answers the next `times` forms of type T that open (a modal dialog is answered this way).</summary>
+        public static void Answer<T>(Action<T> answer, int times = 1) where T : Form
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            T last = null;
             timer.Tick += delegate
             {
-                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && f != last);
                 if (form == null)
                     return;
-                timer.Dispose();
+                last = form;
+                if (--times == 0)
+                    timer.Dispose();
                 answer(form);
             };
             timer.Start();
+        }
+
+        /// <summary>Gives the form the X input focus, as a click on it would (SendKeys types into it then).</summary>
+        public static void Focus(Form form)
+        {
+            Process.Start("xdotool", "windowfocus --sync " + form.Handle.ToInt64()).WaitForExit(5000);
+            Pump(() => false, 200);
         }
 
         public static T Field<T>(object owner, string name)
@@ -177,7 +193,45 @@ namespace Delivery.Tests
 
         public static void Click(object owner, string button)
         {
-            Field<Button>(owner, button).PerformClick();
+            Field<DevExpress.XtraEditors.SimpleButton>(owner, button).PerformClick();
+        }
+
+        /// <summary>Chooses the receiving store in OnLineStoreList, as a user does.</summary>
+        public static void ChooseStore(Form screen, string storeId)
+        {
+            Answer<OnLineStoreList>(d =>
+            {
+                Field<TextBox>(d, "txtStoreId").Text = storeId;
+                Click(d, "btnSearch");
+                Click(d, "btnOK");
+            });
+            Click(screen, "btnStore");
+        }
+
+        /// <summary>Types the count into the next OnLineConfirmNum and confirms it.</summary>
+        public static void Count(string count)
+        {
+            Answer<OnLineConfirmNum>(d =>
+            {
+                Field<TextBox>(d, "txtNum").Text = count;
+                Click(d, "btnOK");
+            });
+        }
+
+        /// <summary>Takes the next scale reading once it is stable.</summary>
+        public static void Weigh()
+        {
+            Answer<GetWeightWin>(w =>
+            {
+                Pump(() => w.stableStatus.bColor == System.Drawing.Color.Red);
+                w.confirmBtn.PerformClick();
+            });
+        }
+
+        /// <summary>Confirms the next message dialogs.</summary>
+        public static void Confirm(int times = 1)
+        {
+            Answer<NewMessageDialog>(d => d.btnOK.PerformClick(), times);
         }
 
         /// <summary>The text of the last tip shown.</summary>
