@@ -73,6 +73,13 @@ namespace Delivery.Tests
             return Newtonsoft.Json.Linq.JObject.Parse(PosCommons.NetWork.RestClient.getProduct(CreditUrl + "/api/system/deliveryDB/" + query));
         }
 
+        /// <summary>Posts a transfer of one line from S001 to the store, as the screens' insertDB does.</summary>
+        public void PostTransfer(string storeTo)
+        {
+            PosCommons.NetWork.RestClient.prodductPost(CreditUrl + "/api/system/deliveryDB/insertDB",
+                "{\"productStoreId\":\"S001\",\"productStoreIdTo\":\"" + storeTo + "\",\"postingDate\":\"" + DateTime.Today.ToString("yyyy-MM-dd") + "\",\"dataSource\":\"1\",\"createUserId\":\"S001\",\"createUser\":\"一号门店\",\"phoneNumber\":\"\",\"deliveryDBItems\":[{\"lineNo\":\"1\",\"productId\":\"10004\",\"productName\":\"土豆\",\"quantity\":\"5\",\"unit\":\"EA\",\"price2\":\"12.50\",\"amount2\":\"62.50\"}]}");
+        }
+
         private static int FreePort()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
