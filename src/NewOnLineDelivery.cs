@@ -173,7 +173,6 @@ namespace Delivery
                 {
                     for (int i = 0; i < categoryList.Count; i++)
                     {
-                        cbuttons[i].Tag = categoryList[i].PRODUCT_CATEGORY_ID;
                         cbuttons[i].Text = categoryList[i].CATEGORY_NAME;
                     }
                 }
@@ -181,7 +180,6 @@ namespace Delivery
                 {
                     for (int i = 0; i < cbuttons.Count; i++)
                     {
-                        cbuttons[i].Tag = categoryList[i].PRODUCT_CATEGORY_ID;
                         cbuttons[i].Text = categoryList[i].CATEGORY_NAME;
                     }
                 }
@@ -230,7 +228,6 @@ namespace Delivery
                 {
                     if (i < proList.Count)
                     {
-                        buttons[i].Tag = proList[i].PRODUCT_ID;
                         buttons[i].Text = proList[i].PRODUCT_NAME + "\r\n" + proList[i].PRODUCT_ID;
                         buttons[i].proId = proList[i].PRODUCT_ID;
                         buttons[i].proName = proList[i].PRODUCT_NAME;

@@ -329,11 +329,14 @@ namespace Delivery.Tests
             Ui.Run(() =>
             {
                 NewOnLineDelivery screen = Open();
-                Control complete = Ui.Field<Control>(screen, "btnComplete"), grid = Ui.Field<Control>(screen, "gcData");
-                Rectangle before = complete.Bounds, gridBefore = grid.Bounds;
+                Ui.Field<SoundButton>(screen, "Category2").PerformClick();
+                Control[] controls = { Ui.Field<Control>(screen, "btnComplete"), Ui.Field<Control>(screen, "gcData"), Ui.Field<Control>(screen, "Category6"), Ui.Field<Control>(screen, "proBtnPan1") };
+                Rectangle[] before = controls.Select(c => c.Bounds).ToArray();
                 screen.Size = new Size(screen.Width * 2, screen.Height * 2);
-                Assert.Equal(new Rectangle(before.X * 2, before.Y * 2, before.Width * 2, before.Height * 2), complete.Bounds);
-                Assert.Equal(gridBefore.Width * 2, grid.Width);
+                for (int i = 0; i < controls.Length; i++)
+                    foreach (int[] pair in new[] { new[] { before[i].X, controls[i].Left }, new[] { before[i].Y, controls[i].Top }, new[] { before[i].Width, controls[i].Width }, new[] { before[i].Height, controls[i].Height } })
+                        Assert.InRange(pair[1], pair[0] * 2 - 3, pair[0] * 2 + 3);
+                Assert.True(Products(screen)[0].Width > before[3].Width / 4);
             });
         }
     }

@@ -78,7 +78,6 @@ namespace PosCommons.UI
                 {
                     ProductModel pm = list[i];
                     btn.Text = pm.PRODUCT_NAME + "\r\n" + pm.PRODUCT_ID;
-                    btn.Tag = pm.PRODUCT_ID;
                     btn.proId = pm.PRODUCT_ID;
                     btn.proName = pm.PRODUCT_NAME;
                     btn.unitName = pm.PRIMARY_UNIT;
@@ -92,18 +91,19 @@ namespace PosCommons.UI
         }
     }
 
-    /// <summary>An up and a down button side by side; both exist before Load fires.</summary>
+    /// <summary>An up and a down button side by side, placed as their sizes are set; both exist before Load fires.</summary>
     public class ProductUpDownButton : UserControl
     {
         public SoundButton up = new SoundButton();
         public SoundButton down = new SoundButton();
         public string UpText { get { return up.Text; } set { up.Text = value; } }
         public string DownText { get { return down.Text; } set { down.Text = value; } }
-        public int UpWidth { get; set; }
-        public int UpHeight { get; set; }
-        public int DownWidth { get; set; }
-        public int DownHeight { get; set; }
-        public int DownLeft { get; set; }
+        private int upWidth, upHeight, downWidth, downHeight, downLeft;
+        public int UpWidth { get { return upWidth; } set { upWidth = value; Place(); } }
+        public int UpHeight { get { return upHeight; } set { upHeight = value; Place(); } }
+        public int DownWidth { get { return downWidth; } set { downWidth = value; Place(); } }
+        public int DownHeight { get { return downHeight; } set { downHeight = value; Place(); } }
+        public int DownLeft { get { return downLeft; } set { downLeft = value; Place(); } }
 
         public ProductUpDownButton()
         {
@@ -117,11 +117,10 @@ namespace PosCommons.UI
 
         protected virtual int DownTop { get { return 0; } }
 
-        protected override void OnLoad(EventArgs e)
+        private void Place()
         {
-            up.SetBounds(0, 0, UpWidth, UpHeight);
-            down.SetBounds(DownLeft, DownTop, DownWidth, DownHeight);
-            base.OnLoad(e);
+            up.SetBounds(0, 0, upWidth, upHeight);
+            down.SetBounds(downLeft, DownTop, downWidth, downHeight);
         }
     }
 
