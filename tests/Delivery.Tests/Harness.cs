@@ -111,6 +111,35 @@ namespace Delivery.Tests
         }
     }
 
+    /// <summary>The transfer screen NewOnLineDelivery as the host opens it, and the steps on it.</summary>
+    public static class TransferScreen
+    {
+        public static NewOnLineDelivery Open(PosCommons.Moudule.BaseMainForm main = null)
+        {
+            main = main ?? new PosCommons.Moudule.BaseMainForm();
+            main.Show();
+            Assert.True(new Run().DeliveryShow(main));
+            return Application.OpenForms.OfType<NewOnLineDelivery>().Single();
+        }
+
+        public static System.Collections.Generic.List<ProductBtn> Products(NewOnLineDelivery screen)
+        {
+            return Ui.Field<ProBtnPanModel>(screen, "proBtnPan1").btnList;
+        }
+
+        public static DevExpress.XtraGrid.Views.Grid.GridView Lines(Form screen)
+        {
+            return Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvData");
+        }
+
+        /// <summary>Adds a counted line with product button i of the page shown.</summary>
+        public static void AddCounted(NewOnLineDelivery screen, int button, string count)
+        {
+            Ui.Count(count);
+            Products(screen)[button].PerformClick();
+        }
+    }
+
     /// <summary>One WinForms thread for all tests, and the helpers that drive the forms.</summary>
     public static class Ui
     {

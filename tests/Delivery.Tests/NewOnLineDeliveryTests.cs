@@ -12,6 +12,7 @@ using PosCommons.Model.UserModel;
 using PosCommons.Moudule;
 using PosCommons.UI;
 using Xunit;
+using static Delivery.Tests.TransferScreen;
 
 namespace Delivery.Tests
 {
@@ -23,31 +24,6 @@ namespace Delivery.Tests
         public NewOnLineDeliveryTests(Servers servers)
         {
             this.servers = servers;
-        }
-
-        private static NewOnLineDelivery Open(BaseMainForm main = null)
-        {
-            main = main ?? new BaseMainForm();
-            main.Show();
-            Assert.True(new Run().DeliveryShow(main));
-            return Application.OpenForms.OfType<NewOnLineDelivery>().Single();
-        }
-
-        private static List<ProductBtn> Products(NewOnLineDelivery screen)
-        {
-            return Ui.Field<ProBtnPanModel>(screen, "proBtnPan1").btnList;
-        }
-
-        private static GridView Lines(NewOnLineDelivery screen)
-        {
-            return Ui.Field<GridView>(screen, "gvData");
-        }
-
-        /// <summary>Adds a counted line: product button i (page 1 holds all products), count given.</summary>
-        private static void AddCounted(NewOnLineDelivery screen, int button, string count)
-        {
-            Ui.Count(count);
-            Products(screen)[button].PerformClick();
         }
 
         [Fact]

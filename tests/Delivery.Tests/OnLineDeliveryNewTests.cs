@@ -12,6 +12,7 @@ using PosCommons.Model.DistributeModel;
 using PosCommons.Moudule;
 using PosCommons.UI;
 using Xunit;
+using static Delivery.Tests.TransferScreen;
 
 namespace Delivery.Tests
 {
@@ -38,11 +39,6 @@ namespace Delivery.Tests
         private static string Text(Form screen, string control)
         {
             return Ui.Field<Control>(screen, control).Text;
-        }
-
-        private static GridView Lines(Form screen)
-        {
-            return Ui.Field<GridView>(screen, "gvData");
         }
 
         private static void AddCounted(OnLineDeliveryNew screen, string button, string count)

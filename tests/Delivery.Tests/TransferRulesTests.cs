@@ -11,6 +11,7 @@ using PosCommons.Model.UserModel;
 using PosCommons.Moudule;
 using PosCommons.UI;
 using Xunit;
+using static Delivery.Tests.TransferScreen;
 
 namespace Delivery.Tests
 {
@@ -24,32 +25,13 @@ namespace Delivery.Tests
             this.servers = servers;
         }
 
-        private static NewOnLineDelivery Open()
-        {
-            BaseMainForm main = new BaseMainForm();
-            main.Show();
-            new Run().DeliveryShow(main);
-            return Application.OpenForms.OfType<NewOnLineDelivery>().Single();
-        }
-
-        private static void AddCounted(NewOnLineDelivery screen, int button, string count)
-        {
-            Ui.Count(count);
-            Ui.Field<ProBtnPanModel>(screen, "proBtnPan1").btnList[button].PerformClick();
-        }
-
-        private static int Lines(NewOnLineDelivery screen)
-        {
-            return Ui.Field<GridView>(screen, "gvData").RowCount;
-        }
-
         [Fact]
         public void ReceivingStore_IsRequired_MustDifferFromOwnStore_EmptySearchListsEveryStore()
         {
             Ui.Run(() =>
             {
                 NewOnLineDelivery screen = Open();
-                Ui.Field<ProBtnPanModel>(screen, "proBtnPan1").btnList[3].PerformClick();
+                Products(screen)[3].PerformClick();
                 Assert.Equal("请先选择调入门店！", Ui.Tip);
                 int listed = -1;
                 Ui.Answer<OnLineStoreList>(d =>
@@ -99,7 +81,7 @@ namespace Delivery.Tests
                     AddCounted(screen, 3, "1");
                     Ui.Click(screen, "btnComplete");
                     Assert.Equal("发货仓库为空,请联系管理员配置！", Ui.Tip);
-                    Assert.Equal(1, Lines(screen));
+                    Assert.Equal(1, Lines(screen).RowCount);
                 }
                 finally
                 {
@@ -126,7 +108,7 @@ namespace Delivery.Tests
                     servers.WriteIni("1.235", servers.CreditUrl);
                 }
                 Assert.Equal("请检查网络！", Ui.Tip);
-                Assert.Equal(1, Lines(screen));
+                Assert.Equal(1, Lines(screen).RowCount);
             });
         }
 
@@ -144,7 +126,7 @@ namespace Delivery.Tests
                 Ui.Click(screen, "btnComplete");
                 Assert.Contains("UNIQUE", Ui.Tip);
                 Assert.Equal(0, servers.Sql("SELECT COUNT(*) FROM DELIVERY_COMMAND_HEADER WHERE DOC_ID=@DOC_ID", new SqlParameter("@DOC_ID", screen.headDocId)));
-                Assert.Equal(1, Lines(screen));
+                Assert.Equal(1, Lines(screen).RowCount);
                 servers.Sql("DELETE FROM DELIVERY_COMMAND_ITEM WHERE DOC_ID=@DOC_ID", new SqlParameter("@DOC_ID", screen.headDocId));
             });
         }
@@ -160,7 +142,7 @@ namespace Delivery.Tests
                 Ui.Field<TextBox>(screen, "txtProductId").Text = "99999";
                 Ui.Click(screen, "btnOK");
                 Assert.Equal("没有查询到此商品数据！", Ui.Tip);
-                Assert.Equal(0, Lines(screen));
+                Assert.Equal(0, Lines(screen).RowCount);
             });
         }
 
@@ -182,9 +164,9 @@ namespace Delivery.Tests
                         shown = w.Visible + " " + w.label4.Text;
                         w.DialogResult = DialogResult.Cancel;
                     });
-                    Ui.Field<ProBtnPanModel>(screen, "proBtnPan1").btnList[0].PerformClick();
+                    Products(screen)[0].PerformClick();
                     Assert.Equal("True 欠载", shown);
-                    Assert.Equal(0, Lines(screen));
+                    Assert.Equal(0, Lines(screen).RowCount);
                 });
             }
             finally
