@@ -13,8 +13,6 @@ namespace Delivery
     public partial class NewOnLineDeliveryQuery : Form
     {
         private NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
-        private List<PosCommons.Model.DistributeModel.DeliveryHeaderDtlModel> listH = null;
-        private List<PosCommons.Model.DistributeModel.DeliveryItemDtlModel> items = null;
 
         public NewOnLineDeliveryQuery()
         {
@@ -65,7 +63,7 @@ namespace Delivery
                     PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
                     return;
                 }
-                listH = new List<PosCommons.Model.DistributeModel.DeliveryHeaderDtlModel>();
+                List<PosCommons.Model.DistributeModel.DeliveryHeaderDtlModel> listH = new List<PosCommons.Model.DistributeModel.DeliveryHeaderDtlModel>();
                 gcHeaderData.DataSource = null;
                 gcData.DataSource = null;
                 string start = Convert.ToDateTime(deStartDate.EditValue).ToString("yyyy-MM-dd HH:mm:ss");
@@ -120,7 +118,7 @@ namespace Delivery
                 {
                     return;
                 }
-                items = new List<PosCommons.Model.DistributeModel.DeliveryItemDtlModel>();
+                List<PosCommons.Model.DistributeModel.DeliveryItemDtlModel> items = new List<PosCommons.Model.DistributeModel.DeliveryItemDtlModel>();
                 string url = PosCommons.CommonMethod.SystemCommon.getStringSystemParam("CREDIT_URL") + "/api/system/deliveryDB/getDBItem?docId=" + dm.DOC_ID;
                 string getData = PosCommons.NetWork.RestClient.getProduct(url);
                 Newtonsoft.Json.Linq.JObject jsonObject = (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(getData);

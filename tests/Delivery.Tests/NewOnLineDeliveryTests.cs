@@ -129,17 +129,23 @@ namespace Delivery.Tests
         public void AddWeighedProduct_TakesTheScaleWeight_AmountRoundsToEven()
         {
             servers.WriteIni("1.01", servers.CreditUrl);
-            Ui.Run(() =>
+            try
             {
-                NewOnLineDelivery screen = Open();
-                Ui.ChooseStore(screen, "S002");
-                Ui.Weigh();
-                Products(screen)[11].PerformClick();
-                DeliveryItemDtlModel line = (DeliveryItemDtlModel)Lines(screen).GetFocusedRow();
-                // 1.01 kg at 22.50 is 22.725: the midpoint rounds to the even 22.72
-                Assert.Equal(new object[] { "10012", 1.01m, 22.72m }, new object[] { line.PRODUCT_ID, line.QUANTITY, line.SALE_PRICE });
-            });
-            servers.WriteIni("1.235", servers.CreditUrl);
+                Ui.Run(() =>
+                {
+                    NewOnLineDelivery screen = Open();
+                    Ui.ChooseStore(screen, "S002");
+                    Ui.Weigh();
+                    Products(screen)[11].PerformClick();
+                    DeliveryItemDtlModel line = (DeliveryItemDtlModel)Lines(screen).GetFocusedRow();
+                    // 1.01 kg at 22.50 is 22.725: the midpoint rounds to the even 22.72
+                    Assert.Equal(new object[] { "10012", 1.01m, 22.72m }, new object[] { line.PRODUCT_ID, line.QUANTITY, line.SALE_PRICE });
+                });
+            }
+            finally
+            {
+                servers.WriteIni("1.235", servers.CreditUrl);
+            }
         }
 
         [Fact]
