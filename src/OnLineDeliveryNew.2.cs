@@ -207,7 +207,7 @@ namespace Delivery
         {
             try
             {
-                String productId = ((SoundButton)sender).Tag.ToString();
+                String productId = ((SoundButton)sender).AccessibleDescription;
                 if (!string.IsNullOrEmpty(((SoundButton)sender).Text.Trim()))
                 {
                   
@@ -235,7 +235,7 @@ namespace Delivery
         {
             try
             {
-                // Only products already in proList can be found here. A button whose Tag does not
+                // Only products already in proList can be found here. A button whose id does not
                 // match any product leads to the "not found" tip.
                 pm = proList.FirstOrDefault(p => p.PRODUCT_ID.Equals(productId));
                 if (pm != null)
@@ -592,7 +592,7 @@ namespace Delivery
                     // leaves pms empty and shows the "not found" tip.
                     if (code == "0" && listarr.Count > 0)
                     {
-                        proList = new List<ProductModel>();
+                        pms = new List<ProductModel>();
                         for (int i = 0; i < listarr.Count(); i++)
                         {
                             ProductModel SaleGoodsDto = new ProductModel();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
+using System.Web;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -194,9 +195,12 @@ namespace Delivery
                 }).ToList();
 
                 // The head office copy is posted first and the local copy second. insertDB catches
-                // and reports its own exceptions and returns nothing, so the local insert below
-                // runs whatever the remote call did.
-                insertDB(header,ditem);
+                // and reports its own failures and returns false, and then nothing is saved.
+                if (!insertDB(header,ditem))
+                {
+                    btnComplete.Enabled = true;
+                    return;
+                }
                 result = Delivery.BLL.DbBLL.InsertDeliveryCommand(header, ditem);
                 if (result != null && result.flag.Equals(ResultFlag.S.ToString()))
                 {
@@ -238,7 +242,7 @@ namespace Delivery
         /// <summary>
         /// 插入库存
         /// </summary>
-        public void insertDB(DeliveryCommandHeaderModel header, List<DeliveryCommandItemModel> ditem)
+        public bool insertDB(DeliveryCommandHeaderModel header, List<DeliveryCommandItemModel> ditem)
         {
             try
             {
@@ -248,7 +252,7 @@ namespace Delivery
                     "\",\"postingDate\":\"" + label2.Text +
                     "\",\"dataSource\":\"" + 1.ToString() +
                     "\",\"createUserId\":\"" + header.PRODUCT_STORE_ID +
-                    "\",\"createUser\":\"" + UserLoginModel.STORE_NAME +
+                    "\",\"createUser\":\"" + HttpUtility.JavaScriptStringEncode(UserLoginModel.STORE_NAME) +
                     "\",\"phoneNumber\":\"" + UserLoginModel.PHONE_MOBILE +
                     "\",\"deliveryDBItems\":[");
                 if (ditem != null && ditem.Count > 0)
@@ -258,9 +262,9 @@ namespace Delivery
                         sbs.Append("{");
                         sbs.Append("\"lineNo\":\"" + items.LINE_NO +
                                 "\",\"productId\":\"" + items.PRODUCT_ID +
-                                "\",\"productName\":\"" + items.PRODUCT_NAME +
+                                "\",\"productName\":\"" + HttpUtility.JavaScriptStringEncode(items.PRODUCT_NAME) +
                                 "\",\"quantity\":\"" + items.QUANTITY +
-                                "\",\"unit\":\"" + items.PRIMARY_UNIT +
+                                "\",\"unit\":\"" + HttpUtility.JavaScriptStringEncode(items.PRIMARY_UNIT) +
                                 "\",\"price2\":\"" + items.PRICE +
                                 "\",\"amount2\":\"" + Math.Round(Convert.ToDecimal(items.PRICE * items.QUANTITY), 2) +
                                 "\"},");
@@ -269,6 +273,12 @@ namespace Delivery
                 // Each item ends with a comma, so the last one is trimmed off. With no items the
                 // list closes as an empty array "[]".
                 var strV = sbs.ToString().TrimEnd(',') + "]}";
+                // A retry after a failed local save sends the same DOC_ID and lines, which head
+                // office already holds, so they are not posted a second time.
+                if (postedBody == header.DOC_ID + strV)
+                {
+                    return true;
+                }
                 //调接口API
                 string url = SystemCommon.getStringSystemParam("CREDIT_URL") + "/api/system/deliveryDB/insertDB";
 
@@ -276,20 +286,30 @@ namespace Delivery
                 var httpResult = RestClient.prodductPost(url, strV.ToString());
                 JObject obj = (JObject)JsonConvert.DeserializeObject(httpResult);
 
-                // The response is parsed, but its code and msg do not affect the result of this
-                // method.
+                // Head office accepts with code "0"; any other code is shown with its msg, and
+                // false tells btnComplete_Click not to save.
                 string msg = obj["msg"].ToString();
                 string code = obj["code"].ToString();
+                if (code == "0")
+                {
+                    postedBody = header.DOC_ID + strV;
+                    return true;
+                }
+                TipsDialog.show("提示信息", msg);
+                TipsDialog.second = 3;
+                TipsDialog.dialog.timer1.Enabled = true;
+                return false;
             }
             catch (Exception ex)
             {
-                // Failures here only show a tip and write to the log. They are not passed back to
+                // Failures here show a tip, write to the log and return false to
                 // btnComplete_Click.
                 btnComplete.Enabled = true;
                 logger.Error("insertDB:" + ex.Message + "获取导致当前异常的示例：" + ex.InnerException);
                 TipsDialog.show("提示信息", "门店调拨提交异常，请稍后再试！");
                 TipsDialog.second = 3;
                 TipsDialog.dialog.timer1.Enabled = true;
+                return false;
             }
         }
         /// <summary>
@@ -298,6 +318,8 @@ namespace Delivery
         /// <param name="docId"></param>
         public void deleteTable(string docId)
         {
+            // The connection is closed in finally, whether or not a row was deleted.
+            DataBase db = new PosCommons.Database.DataBase();
             try
             {
                 StringBuilder sb = new StringBuilder();
@@ -305,7 +327,6 @@ namespace Delivery
                 sb.Append(" DELETE FROM DELIVERY_COMMAND_ITEM WHERE DOC_ID=@DOC_ID ");
                 // A null docId is sent as DBNull, so the WHERE clause matches no rows.
                 SqlParameter[] parameters = { new SqlParameter("@DOC_ID", (object)docId ?? DBNull.Value) };
-                DataBase db = new PosCommons.Database.DataBase();
                 SqlConnection conn = db.GetSqlConnection();
                 // Both DELETE statements run in one transaction, so the header and its items go
                 // together. It commits only when some row was affected; otherwise disposing the
@@ -328,6 +349,10 @@ namespace Delivery
                 TipsDialog.show("提示信息", "门店调拨删除缓存信息失败，请稍后再试！");
                 TipsDialog.second = 3;
                 TipsDialog.dialog.timer1.Enabled = true;
+            }
+            finally
+            {
+                db.Close();
             }
         }
         private void btnQuery_Click(object sender, EventArgs e)

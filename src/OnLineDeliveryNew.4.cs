@@ -169,27 +169,29 @@ namespace Delivery
         {
             try
             {
-                OnLineStoreList f = new OnLineStoreList();
-                f.ShowIcon = false;
-                f.ShowInTaskbar = false;
-                if (DialogResult.OK == f.ShowDialog())
+                using (OnLineStoreList f = new OnLineStoreList())
                 {
-                    psm = f.psm;
-                    // The receiving store must differ from the login store; on a match the choice
-                    // is rejected before the labels or details are updated.
-                    if (UserLoginModel.PRODUCT_STORE_ID == psm.PRODUCT_STORE_ID)
+                    f.ShowIcon = false;
+                    f.ShowInTaskbar = false;
+                    if (DialogResult.OK == f.ShowDialog())
                     {
-                        TipsDialog.show("提示信息", "调入门店与调出门店不能相同！");
-                        TipsDialog.second = 3;
-                        TipsDialog.dialog.timer1.Enabled = true;
-                        return;
-                    }
-                    lblReceiveName.Text = psm.PRODUCT_STORE_ID + "-" + psm.STORE_NAME;
-                    label5.Text = UserLoginModel.PRODUCT_STORE_ID + "-" + UserLoginModel.STORE_NAME;
-                    // Labels are filled first and details loaded last, so if the load throws the
-                    // labels still show the new selection and the error is only logged.
-                    getInfo(psm.PRODUCT_STORE_ID);
+                        // The receiving store must differ from the login store; on a match the
+                        // choice is rejected before the store, the labels or details are updated.
+                        if (UserLoginModel.PRODUCT_STORE_ID == f.psm.PRODUCT_STORE_ID)
+                        {
+                            TipsDialog.show("提示信息", "调入门店与调出门店不能相同！");
+                            TipsDialog.second = 3;
+                            TipsDialog.dialog.timer1.Enabled = true;
+                            return;
+                        }
+                        psm = f.psm;
+                        lblReceiveName.Text = psm.PRODUCT_STORE_ID + "-" + psm.STORE_NAME;
+                        label5.Text = UserLoginModel.PRODUCT_STORE_ID + "-" + UserLoginModel.STORE_NAME;
+                        // Labels are filled first and details loaded last, so if the load throws
+                        // the labels still show the new selection and the error is only logged.
+                        getInfo(psm.PRODUCT_STORE_ID);
 
+                    }
                 }
             }
             catch (Exception ex)
@@ -241,6 +243,7 @@ namespace Delivery
             f.TopLevel = true;
             f.TopMost = false;
             f.ShowDialog();
+            f.Dispose();
         }
 
         /// <summary>

@@ -1828,6 +1828,7 @@ namespace Delivery
             // 
             this.gridColumn2.Caption = "制单时间";
             this.gridColumn2.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
+            this.gridColumn2.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumn2.FieldName = "CREATED_STAMP";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.OptionsColumn.AllowEdit = false;

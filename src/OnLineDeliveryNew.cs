@@ -31,6 +31,7 @@ namespace Delivery
         private string categoryName;
         Logger logger = LogManager.GetCurrentClassLogger();
         public string headDocId = "";
+        string postedBody = null;//已提交到总部的单号和数据
         DateTime? dt2 = null;
         private bool isEnable = true;
 
@@ -375,7 +376,8 @@ namespace Delivery
         /// <summary>
         /// Fills the category buttons for page cPage. Item index = (cPage - 1) * c_pageSize +
         /// offset. For example, page 2 uses items 6 to 11. Buttons beyond the end of the list get
-        /// empty Text and Tag, which the click handler treats as "do nothing".
+        /// empty Text and id, which the click handler treats as "do nothing". The id is kept in
+        /// AccessibleDescription, because Tag holds the layout values that setControls reads.
         /// </summary>
         private void catalogLoad(int cPage, int pSize)
         {
@@ -400,12 +402,12 @@ namespace Delivery
                             if (ie != null && ie.FirstOrDefault() != null)
                             {
                                 sb.Text = ie.FirstOrDefault().CATEGORY_NAME;
-                                sb.Tag = ie.FirstOrDefault().PRODUCT_CATEGORY_ID;
+                                sb.AccessibleDescription = ie.FirstOrDefault().PRODUCT_CATEGORY_ID;
                                 c_currentPageNumber++;
                             }
                             else
                             {
-                                sb.Tag = "";
+                                sb.AccessibleDescription = "";
                                 sb.Text = "";
                             }
 
@@ -482,7 +484,7 @@ namespace Delivery
         List<PosCommons.Model.DistributeModel.ProductModel> proList = new List<PosCommons.Model.DistributeModel.ProductModel>();
         /// <summary>
         /// Selecting a category highlights its button, greys the others and replaces proList with
-        /// that category's products sorted by PRODUCT_ID. Blank padding buttons (empty Text or Tag)
+        /// that category's products sorted by PRODUCT_ID. Blank padding buttons (empty Text or id)
         /// are ignored.
         /// </summary>
         private void btnCategory_Click(object sender, EventArgs e)
@@ -491,7 +493,7 @@ namespace Delivery
             {
                 SoundButton btn = (SoundButton)sender;
                 string text = btn.Text;
-                string categoryId = (string)btn.Tag;
+                string categoryId = btn.AccessibleDescription;
                 if (!string.IsNullOrEmpty(text) && !string.IsNullOrEmpty(categoryId))
                 {
                     categoryName = btn.Text;
@@ -593,8 +595,9 @@ namespace Delivery
         }
         /// <summary>
         /// Fills the product buttons like catalogLoad, using p_currentPageNumber as the in-page
-        /// offset. Each button shows the name and the id on two lines, and its Tag holds
-        /// PRODUCT_ID. When there are no products, every button is cleared.
+        /// offset. Each button shows the name and the id on two lines, and its
+        /// AccessibleDescription holds PRODUCT_ID. When there are no products, every button is
+        /// cleared.
         /// </summary>
         private void productLoad(int cPage, int pSize)
         {
@@ -635,12 +638,12 @@ namespace Delivery
                             if (ie != null && ie.FirstOrDefault() != null)
                             {
                                 sb.Text = ie.FirstOrDefault().PRODUCT_NAME + "\r\n" + ie.FirstOrDefault().PRODUCT_ID;
-                                sb.Tag = ie.FirstOrDefault().PRODUCT_ID;
+                                sb.AccessibleDescription = ie.FirstOrDefault().PRODUCT_ID;
                                 p_currentPageNumber++;
                             }
                             else
                             {
-                                sb.Tag = "";
+                                sb.AccessibleDescription = "";
                                 sb.Text = "";
                             }
 
@@ -672,7 +675,7 @@ namespace Delivery
                     {
                         foreach (SoundButton sb in lsb)
                         {
-                            sb.Tag = "";
+                            sb.AccessibleDescription = "";
                             sb.Text = "";
                         }
                     }

@@ -80,6 +80,43 @@ namespace Delivery.Tests
                 "{\"productStoreId\":\"S001\",\"productStoreIdTo\":\"" + storeTo + "\",\"postingDate\":\"" + DateTime.Today.ToString("yyyy-MM-dd") + "\",\"dataSource\":\"1\",\"createUserId\":\"S001\",\"createUser\":\"一号门店\",\"phoneNumber\":\"\",\"deliveryDBItems\":[{\"lineNo\":\"1\",\"productId\":\"10004\",\"productName\":\"土豆\",\"quantity\":\"5\",\"unit\":\"EA\",\"price2\":\"12.50\",\"amount2\":\"62.50\"}]}");
         }
 
+        /// <summary>Completes the screen's transfer as head office fails: first to S005, a store with a warehouse
+        /// here that head office does not know, then to S002 with head office gone once the confirmation is
+        /// answered. addLine adds the line first. Returns the tip shown after each.</summary>
+        public string[] CompleteWhileHeadOfficeFails(Form screen, Action addLine)
+        {
+            string[] tips = new string[2];
+            Sql("INSERT INTO PRODUCT_STORE VALUES ('S005', 'RETAIL', 'P005') INSERT INTO FACILITY VALUES ('F005', '五号门店仓库', 'WAREHOUSE', 'P005') INSERT INTO PRODUCT_STORE_FACILITY VALUES ('S005', 'F005')");
+            try
+            {
+                Ui.ChooseStore(screen, "S005");
+                addLine();
+                Ui.Confirm();
+                Ui.Click(screen, "btnComplete");
+                tips[0] = Ui.Tip;
+            }
+            finally
+            {
+                Sql("DELETE FROM PRODUCT_STORE WHERE PRODUCT_STORE_ID='S005' DELETE FROM FACILITY WHERE FACILITY_ID='F005' DELETE FROM PRODUCT_STORE_FACILITY WHERE PRODUCT_STORE_ID='S005'");
+            }
+            Ui.ChooseStore(screen, "S002");
+            Ui.Answer<NewMessageDialog>(d =>
+            {
+                WriteIni("1.235", "http://127.0.0.1:1");
+                d.btnOK.PerformClick();
+            });
+            try
+            {
+                Ui.Click(screen, "btnComplete");
+                tips[1] = Ui.Tip;
+            }
+            finally
+            {
+                WriteIni("1.235", CreditUrl);
+            }
+            return tips;
+        }
+
         private static int FreePort()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);

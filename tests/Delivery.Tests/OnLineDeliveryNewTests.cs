@@ -97,6 +97,8 @@ namespace Delivery.Tests
                 Ui.ChooseStore(screen, "S003");
                 Assert.StartsWith("S003-", screen.lblReceiveName.Text);
                 Assert.Equal("S001-一号门店", screen.label5.Text);
+                Ui.ChooseStore(screen, "S001");
+                Assert.Equal("S003", Ui.Field<PosCommons.Model.ProductStore.ProductStoreModel>(screen, "psm").PRODUCT_STORE_ID);
             });
         }
 
@@ -120,8 +122,10 @@ namespace Delivery.Tests
                 Ui.Pump(() => code.Text == "10004");
                 Ui.Count("3");
                 Ui.Click(screen, "btnOK");
+                Ui.Click(screen, "btnQuickInput");
+                AddCounted(screen, "btnProduct_5", "1");
                 List<DeliveryItemDtlModel> items = Ui.Field<List<DeliveryItemDtlModel>>(screen, "items");
-                Assert.Equal(new[] { "10006 2 39.8", "10001 1.235 4.45", "10004 3 37.5" }, items.Select(i => i.PRODUCT_ID + " " + i.QUANTITY + " " + i.SALE_PRICE));
+                Assert.Equal(new[] { "10006 2 39.8", "10001 1.235 4.45", "10004 3 37.5", "10005 1 5.9" }, items.Select(i => i.PRODUCT_ID + " " + i.QUANTITY + " " + i.SALE_PRICE));
             });
         }
 
@@ -161,6 +165,7 @@ namespace Delivery.Tests
                 OnLineDeliveryNew screen = Open();
                 Ui.ChooseStore(screen, "S003");
                 AddCounted(screen, "btnProduct_2", "6");
+                Ui.Field<List<DeliveryItemDtlModel>>(screen, "items")[0].PRODUCT_NAME = "柠檬 \"特级\"";
                 string docId = screen.headDocId;
                 object lines = null;
                 Ui.Answer<NewMessageDialog>(d =>
@@ -175,7 +180,34 @@ namespace Delivery.Tests
                 Assert.NotEqual(docId, screen.headDocId);
                 Assert.Equal(0, servers.Sql("SELECT COUNT(*) FROM DELIVERY_COMMAND_ITEM WHERE DOC_ID=@DOC_ID", new System.Data.SqlClient.SqlParameter("@DOC_ID", docId)));
                 Newtonsoft.Json.Linq.JToken posted = servers.HeadOffice("getDBList?storeId=S001&startCreateTime=" + DateTime.Today.ToString("yyyy-MM-dd") + "&endCreateTime=" + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"))["rows"].Last;
-                Assert.Equal("6", (string)servers.HeadOffice("getDBItem?docId=" + posted["docId"])["data"][0]["quantity"]);
+                Newtonsoft.Json.Linq.JToken line = servers.HeadOffice("getDBItem?docId=" + posted["docId"])["data"][0];
+                Assert.Equal(new[] { "6", "柠檬 \"特级\"" }, new[] { (string)line["quantity"], (string)line["productName"] });
+            });
+        }
+
+        [Fact]
+        public void Complete_HeadOfficeRefusesOrCannotBeReached_NothingIsSavedAndTheLinesStay()
+        {
+            Ui.Run(() =>
+            {
+                OnLineDeliveryNew screen = Open();
+                Assert.Equal(new[] { "调入门店不存在: S005", "门店调拨提交异常，请稍后再试！" }, servers.CompleteWhileHeadOfficeFails(screen, () => AddCounted(screen, "btnProduct_1", "1")));
+                Assert.Equal(1, Lines(screen).RowCount);
+            });
+        }
+
+        [Fact]
+        public void Resize_AfterLoad_ScalesTheCategoryAndProductButtonsToo()
+        {
+            Ui.Run(() =>
+            {
+                OnLineDeliveryNew screen = Open();
+                Control[] controls = { Ui.Field<Control>(screen, "btnCatalog_6"), Ui.Field<Control>(screen, "btnProduct_23"), Ui.Field<Control>(screen, "btnComplete") };
+                Rectangle[] before = controls.Select(c => c.Bounds).ToArray();
+                screen.Size = new Size(screen.Width * 2, screen.Height * 2);
+                for (int i = 0; i < controls.Length; i++)
+                    foreach (int[] pair in new[] { new[] { before[i].X, controls[i].Left }, new[] { before[i].Y, controls[i].Top }, new[] { before[i].Width, controls[i].Width }, new[] { before[i].Height, controls[i].Height } })
+                        Assert.InRange(pair[1], pair[0] * 2 - 3, pair[0] * 2 + 3);
             });
         }
 
