@@ -16,6 +16,7 @@ namespace Delivery
         private List<PosCommons.Model.DistributeModel.ProductCategoryModel> categoryList = null;
         private NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
         public string headDocId = "";
+        private string postedBody = null;//已提交到总部的单号和数据
         private DateTime? dt2 = null;
         private bool isEnable = true;//是否允许秤通讯
         public string postingDate = "";
@@ -837,9 +838,9 @@ namespace Delivery
                     List<Newtonsoft.Json.Linq.JToken> jtList = jsonObject["data"].ToList();
                     if (code == "0" && jtList.Count > 0)
                     {
-                        // proList is replaced here too, so the product buttons' lookups afterwards
-                        // search only this result.
-                        proList = new List<PosCommons.Model.DistributeModel.ProductModel>();
+                        // The typed code's result goes to list; proList keeps the category's
+                        // products for the product buttons.
+                        list = new List<PosCommons.Model.DistributeModel.ProductModel>();
                         for (int i = 0; i < jtList.Count(); i++)
                         {
                             PosCommons.Model.DistributeModel.ProductModel praram = new PosCommons.Model.DistributeModel.ProductModel();
@@ -1109,9 +1110,13 @@ namespace Delivery
                             PRIMARY_UNIT = p.PRIMARY_UNIT
                         }).ToList();
                 #endregion
-                // The transfer is posted to the server first. The failure branch inside insertDB
-                // only logs and shows a tip; it does not stop the local save below.
-                insertDB(header, dciList);
+                // The transfer is posted to the server first. A failed post shows its tip inside
+                // insertDB and stops here, before the local save.
+                if (!insertDB(header, dciList))
+                {
+                    btnComplete.Enabled = true;
+                    return;
+                }
                 #region 数据转存
                 // The transfer is then stored locally. Only a result flag of "S" counts as
                 // success.
@@ -1158,14 +1163,15 @@ namespace Delivery
             }
         }
 
-        public void insertDB(PosCommons.Model.DistributeModel.DeliveryCommandHeaderModel header, List<PosCommons.Model.DistributeModel.DeliveryCommandItemModel> ditem)
+        public bool insertDB(PosCommons.Model.DistributeModel.DeliveryCommandHeaderModel header, List<PosCommons.Model.DistributeModel.DeliveryCommandItemModel> ditem)
         {
             try
             {
                 StringBuilder addSb = new StringBuilder();
-                // The request body is built by hand. Field names and their order are what the
-                // insertDB endpoint reads. createUserId carries the store id.
-                addSb.Append("{\"productStoreId\":\"" + header.PRODUCT_STORE_ID + "\",\"productStoreIdTo\":\"" + header.PRODUCT_STORE_ID_TO + "\",\"postingDate\":\"" + postingDate + "\",\"dataSource\":\"" + (Convert.ToInt32(PosCommons.CommonMethod.ReceiptsType.PCHC)).ToString() + "\",\"createUserId\":\"" + header.PRODUCT_STORE_ID + "\",\"createUser\":\"" + PosCommons.Model.UserModel.UserLoginModel.STORE_NAME + "\",\"phoneNumber\":\"" + PosCommons.Model.UserModel.UserLoginModel.PHONE_MOBILE + "\",\"deliveryDBItems\":[");
+                // The request body is built by hand, with names and units escaped as JSON text.
+                // Field names and their order are what the insertDB endpoint reads. createUserId
+                // carries the store id.
+                addSb.Append("{\"productStoreId\":\"" + header.PRODUCT_STORE_ID + "\",\"productStoreIdTo\":\"" + header.PRODUCT_STORE_ID_TO + "\",\"postingDate\":\"" + postingDate + "\",\"dataSource\":\"" + (Convert.ToInt32(PosCommons.CommonMethod.ReceiptsType.PCHC)).ToString() + "\",\"createUserId\":\"" + header.PRODUCT_STORE_ID + "\",\"createUser\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(PosCommons.Model.UserModel.UserLoginModel.STORE_NAME) + "\",\"phoneNumber\":\"" + PosCommons.Model.UserModel.UserLoginModel.PHONE_MOBILE + "\",\"deliveryDBItems\":[");
                 if (ditem != null && ditem.Count > 0)
                 {
                     foreach (PosCommons.Model.DistributeModel.DeliveryCommandItemModel di in ditem)
@@ -1173,40 +1179,53 @@ namespace Delivery
                         addSb.Append("{");
                         // Each line ends with "}," and amount2 is price times quantity rounded to
                         // 2 places.
-                        addSb.Append("\"lineNo\":\"" + di.LINE_NO + "\",\"productId\":\"" + di.PRODUCT_ID + "\",\"productName\":\"" + di.PRODUCT_NAME + "\",\"quantity\":\"" + di.QUANTITY + "\",\"unit\":\"" + di.PRIMARY_UNIT + "\",\"price2\":\"" + di.PRICE + "\",\"amount2\":\"" + Math.Round(Convert.ToDecimal(di.PRICE * di.QUANTITY), 2) + "\"},");
+                        addSb.Append("\"lineNo\":\"" + di.LINE_NO + "\",\"productId\":\"" + di.PRODUCT_ID + "\",\"productName\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(di.PRODUCT_NAME) + "\",\"quantity\":\"" + di.QUANTITY + "\",\"unit\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(di.PRIMARY_UNIT) + "\",\"price2\":\"" + di.PRICE + "\",\"amount2\":\"" + Math.Round(Convert.ToDecimal(di.PRICE * di.QUANTITY), 2) + "\"},");
                     }
                 }
                 // TrimEnd removes the comma after the last line. With no lines the array closes as
                 // "[]".
                 string sb = addSb.ToString().TrimEnd(',') + "]}";
+                // A retry after a failed local save sends the same DOC_ID and lines, which the
+                // server already holds, so they are not posted a second time.
+                if (postedBody == header.DOC_ID + sb)
+                {
+                    return true;
+                }
                 string url = PosCommons.CommonMethod.SystemCommon.getStringSystemParam("CREDIT_URL") + "/api/system/deliveryDB/insertDB";
                 string getData = PosCommons.NetWork.RestClient.prodductPost(url, sb.ToString());
                 Newtonsoft.Json.Linq.JObject nextJsonObject = (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(getData);
                 string msg = nextJsonObject["msg"].ToString();
                 string data = nextJsonObject["code"].ToString();
-                // Success needs both a msg containing "success" and code "0". Either branch leaves
-                // the caller to continue.
+                // Success needs both a msg containing "success" and code "0". Anything else is
+                // shown, and false stops the caller before the local save.
                 if (msg.Contains("success") && data == "0")
                 {
+                    postedBody = header.DOC_ID + sb;
+                    return true;
                 }
                 else
                 {
+                    PosCommons.UI.TipsDialog.show("提示信息", msg);
+                    PosCommons.UI.TipsDialog.second = 3;
+                    PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
+                    return false;
                 }
             }
             catch (Exception ex)
             {
-                // Re-enabling here keeps the button usable when posting throws, since the caller
-                // does not see the exception.
                 btnComplete.Enabled = true;
                 logger.Error("insertDB:" + ex.Message + "获取导致当前异常的示例：" + ex.InnerException);
                 PosCommons.UI.TipsDialog.show("提示信息", "门店调拨提交异常，请稍后再试！");
                 PosCommons.UI.TipsDialog.second = 3;
                 PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
+                return false;
             }
         }
 
         public void deleteTable(string docId)
         {
+            // The connection is closed in finally, whether or not a row was deleted.
+            PosCommons.Database.DataBase db = new PosCommons.Database.DataBase();
             try
             {
                 StringBuilder errorSb = new StringBuilder();
@@ -1216,7 +1235,6 @@ namespace Delivery
                 errorSb.Append(" DELETE FROM DELIVERY_COMMAND_ITEM WHERE DOC_ID=@DOC_ID ");
                 // A null docId is passed as DBNull rather than left unset.
                 System.Data.SqlClient.SqlParameter[] parameters = new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@DOC_ID", (object)docId ?? DBNull.Value) };
-                PosCommons.Database.DataBase db = new PosCommons.Database.DataBase();
                 System.Data.SqlClient.SqlConnection Connection = db.GetSqlConnection();
                 using (System.Data.SqlClient.SqlTransaction st = Connection.BeginTransaction())
                 {
@@ -1237,6 +1255,10 @@ namespace Delivery
                 PosCommons.UI.TipsDialog.show("提示信息", "门店调拨删除缓存信息失败，请稍后再试！");
                 PosCommons.UI.TipsDialog.second = 3;
                 PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
+            }
+            finally
+            {
+                db.Close();
             }
         }
 
@@ -1264,6 +1286,7 @@ namespace Delivery
                     form.ShowInTaskbar = false;
                     form.ShowDialog();
                     form.BringToFront();
+                    form.Dispose();
 
                 }
                 else
@@ -1280,6 +1303,7 @@ namespace Delivery
                     form.ShowInTaskbar = false;
                     form.ShowDialog();
                     form.BringToFront();
+                    form.Dispose();
                 }
             }
             catch (Exception ex)
@@ -1295,26 +1319,34 @@ namespace Delivery
         {
             try
             {
-                OnLineStoreList form = new OnLineStoreList();
-                form.ShowIcon = false;
-                form.ShowInTaskbar = false;
-                if (DialogResult.OK == form.ShowDialog())
+                using (OnLineStoreList form = new OnLineStoreList())
                 {
-                    // The receiving store must differ from the logged-in store.
-                    if (PosCommons.Model.UserModel.UserLoginModel.PRODUCT_STORE_ID == form.psm.PRODUCT_STORE_ID)
+                    form.ShowIcon = false;
+                    form.ShowInTaskbar = false;
+                    if (DialogResult.OK == form.ShowDialog())
                     {
-                        PosCommons.UI.TipsDialog.show("提示信息", "调入门店与调出门店不能相同！");
-                        PosCommons.UI.TipsDialog.second = 3;
-                        PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
-                        return;
+                        // The receiving store must differ from the logged-in store.
+                        if (PosCommons.Model.UserModel.UserLoginModel.PRODUCT_STORE_ID == form.psm.PRODUCT_STORE_ID)
+                        {
+                            PosCommons.UI.TipsDialog.show("提示信息", "调入门店与调出门店不能相同！");
+                            PosCommons.UI.TipsDialog.second = 3;
+                            PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
+                            return;
+                        }
+                        psm = form.psm;
+                        // Both labels read "id-name". A filled lblReceiveName is what lets product
+                        // buttons add lines.
+                        lblReceiveName.Text = psm.PRODUCT_STORE_ID + "-" + psm.STORE_NAME;
+                        label5.Text = PosCommons.Model.UserModel.UserLoginModel.PRODUCT_STORE_ID + "-" + PosCommons.Model.UserModel.UserLoginModel.STORE_NAME;
+                        // Categories are reloaded using the receiving store's id, and the category
+                        // buttons show them again from the first page.
+                        getInfo(psm.PRODUCT_STORE_ID);
+                        currentCategoryPage = 1;
+                        for (int i = 0; i < cbuttons.Count; i++)
+                        {
+                            cbuttons[i].Text = i < categoryList.Count ? categoryList[i].CATEGORY_NAME : "";
+                        }
                     }
-                    psm = form.psm;
-                    // Both labels read "id-name". A filled lblReceiveName is what lets product
-                    // buttons add lines.
-                    lblReceiveName.Text = psm.PRODUCT_STORE_ID + "-" + psm.STORE_NAME;
-                    label5.Text = PosCommons.Model.UserModel.UserLoginModel.PRODUCT_STORE_ID + "-" + PosCommons.Model.UserModel.UserLoginModel.STORE_NAME;
-                    // Categories are reloaded using the receiving store's id.
-                    getInfo(psm.PRODUCT_STORE_ID);
                 }
             }
             catch (Exception ex)

@@ -173,6 +173,9 @@ namespace Delivery.Tests
                 Ui.Click(screen, "btnOK");
                 Assert.Equal("10004", ((DeliveryItemDtlModel)Lines(screen).GetFocusedRow()).PRODUCT_ID);
                 Assert.Equal("", code.Text);
+                Ui.Click(screen, "btnQuickInput");
+                AddCounted(screen, 3, "1");
+                Assert.Equal(2, Lines(screen).RowCount);
             });
         }
 

@@ -132,6 +132,18 @@ namespace Delivery.Tests
         }
 
         [Fact]
+        public void HeadOfficeRefusesOrCannotBeReached_NothingIsSavedAndTheLinesStay()
+        {
+            Ui.Run(() =>
+            {
+                NewOnLineDelivery screen = Open();
+                Assert.Equal(new[] { "调入门店不存在: S005", "门店调拨提交异常，请稍后再试！" }, servers.CompleteWhileHeadOfficeFails(screen, () => AddCounted(screen, 3, "1")));
+                Assert.Equal(1, Lines(screen).RowCount);
+                Assert.Equal(0, servers.Sql("SELECT COUNT(*) FROM DELIVERY_COMMAND_HEADER WHERE DOC_ID=@DOC_ID", new SqlParameter("@DOC_ID", screen.headDocId)));
+            });
+        }
+
+        [Fact]
         public void UnknownProductCode_IsReported()
         {
             Ui.Run(() =>
