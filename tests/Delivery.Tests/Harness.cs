@@ -301,6 +301,18 @@ namespace Delivery.Tests
             });
         }
 
+        /// <summary>Doubles the form's size and checks that each control then stands at twice its place and size
+        /// (within 3 pixels); returns their bounds before.</summary>
+        public static System.Drawing.Rectangle[] DoubleTheSize(Form screen, params Control[] controls)
+        {
+            System.Drawing.Rectangle[] before = controls.Select(c => c.Bounds).ToArray();
+            screen.Size = new System.Drawing.Size(screen.Width * 2, screen.Height * 2);
+            for (int i = 0; i < controls.Length; i++)
+                foreach (int[] pair in new[] { new[] { before[i].X, controls[i].Left }, new[] { before[i].Y, controls[i].Top }, new[] { before[i].Width, controls[i].Width }, new[] { before[i].Height, controls[i].Height } })
+                    Assert.InRange(pair[1], pair[0] * 2 - 3, pair[0] * 2 + 3);
+            return before;
+        }
+
         /// <summary>Confirms the next message dialogs.</summary>
         public static void Confirm(int times = 1)
         {

@@ -316,11 +316,7 @@ namespace Delivery.Tests
                 NewOnLineDelivery screen = Open();
                 Ui.Field<SoundButton>(screen, "Category2").PerformClick();
                 Control[] controls = { Ui.Field<Control>(screen, "btnComplete"), Ui.Field<Control>(screen, "gcData"), Ui.Field<Control>(screen, "Category6"), Ui.Field<Control>(screen, "proBtnPan1") };
-                Rectangle[] before = controls.Select(c => c.Bounds).ToArray();
-                screen.Size = new Size(screen.Width * 2, screen.Height * 2);
-                for (int i = 0; i < controls.Length; i++)
-                    foreach (int[] pair in new[] { new[] { before[i].X, controls[i].Left }, new[] { before[i].Y, controls[i].Top }, new[] { before[i].Width, controls[i].Width }, new[] { before[i].Height, controls[i].Height } })
-                        Assert.InRange(pair[1], pair[0] * 2 - 3, pair[0] * 2 + 3);
+                Rectangle[] before = Ui.DoubleTheSize(screen, controls);
                 Assert.True(Products(screen)[0].Width > before[3].Width / 4);
             });
         }

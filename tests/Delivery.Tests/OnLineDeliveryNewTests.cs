@@ -203,11 +203,7 @@ namespace Delivery.Tests
             {
                 OnLineDeliveryNew screen = Open();
                 Control[] controls = { Ui.Field<Control>(screen, "btnCatalog_6"), Ui.Field<Control>(screen, "btnProduct_23"), Ui.Field<Control>(screen, "btnComplete") };
-                Rectangle[] before = controls.Select(c => c.Bounds).ToArray();
-                screen.Size = new Size(screen.Width * 2, screen.Height * 2);
-                for (int i = 0; i < controls.Length; i++)
-                    foreach (int[] pair in new[] { new[] { before[i].X, controls[i].Left }, new[] { before[i].Y, controls[i].Top }, new[] { before[i].Width, controls[i].Width }, new[] { before[i].Height, controls[i].Height } })
-                        Assert.InRange(pair[1], pair[0] * 2 - 3, pair[0] * 2 + 3);
+                Ui.DoubleTheSize(screen, controls);
             });
         }
 
