@@ -1192,7 +1192,7 @@ namespace Delivery
                     return true;
                 }
                 string url = PosCommons.CommonMethod.SystemCommon.getStringSystemParam("CREDIT_URL") + "/api/system/deliveryDB/insertDB";
-                string getData = PosCommons.NetWork.RestClient.prodductPost(url, sb.ToString());
+                string getData = PosCommons.NetWork.RestClient.prodductPost(url, sb);
                 Newtonsoft.Json.Linq.JObject nextJsonObject = (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(getData);
                 string msg = nextJsonObject["msg"].ToString();
                 string data = nextJsonObject["code"].ToString();

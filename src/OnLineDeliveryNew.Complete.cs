@@ -250,7 +250,7 @@ namespace Delivery
                 sbs.Append("{\"productStoreId\":\"" + header.PRODUCT_STORE_ID +
                     "\",\"productStoreIdTo\":\"" + header.PRODUCT_STORE_ID_TO +
                     "\",\"postingDate\":\"" + label2.Text +
-                    "\",\"dataSource\":\"" + 1.ToString() +
+                    "\",\"dataSource\":\"" + Convert.ToInt32(ReceiptsType.PCHC).ToString() +
                     "\",\"createUserId\":\"" + header.PRODUCT_STORE_ID +
                     "\",\"createUser\":\"" + HttpUtility.JavaScriptStringEncode(UserLoginModel.STORE_NAME) +
                     "\",\"phoneNumber\":\"" + UserLoginModel.PHONE_MOBILE +
@@ -283,7 +283,7 @@ namespace Delivery
                 string url = SystemCommon.getStringSystemParam("CREDIT_URL") + "/api/system/deliveryDB/insertDB";
 
                 //获取sessionid,调接口
-                var httpResult = RestClient.prodductPost(url, strV.ToString());
+                var httpResult = RestClient.prodductPost(url, strV);
                 JObject obj = (JObject)JsonConvert.DeserializeObject(httpResult);
 
                 // Head office accepts with code "0"; any other code is shown with its msg, and

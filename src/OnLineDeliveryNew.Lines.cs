@@ -192,8 +192,7 @@ namespace Delivery
             }
             // This is always true. It reports that the thread was started, not whether the sync
             // succeeded.
-            Boolean result = true;
-            return result;
+            return true;
         }
         #endregion
 

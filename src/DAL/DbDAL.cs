@@ -181,7 +181,7 @@ namespace Delivery.DAL
                     string sql = null;
                     SqlParameter[] paras = { };
                     #region 保存
-                    bool rs = DataConvert<DeliveryCommandHeaderModel>(header, ref sql, ref paras, "DELIVERY_COMMAND_HEADER");
+                    DataConvert<DeliveryCommandHeaderModel>(header, ref sql, ref paras, "DELIVERY_COMMAND_HEADER");
                     int count1 = db.updateData(sql, paras, conn, trans);
                     // A zero row count is treated as failure, and the transaction is rolled back
                     // before returning.
@@ -202,7 +202,7 @@ namespace Delivery.DAL
                         // previous insert.
                         sql = null;
                         paras = new SqlParameter[] { };
-                        rs = DataConvert<DeliveryCommandItemModel>(item, ref sql, ref paras, "DELIVERY_COMMAND_ITEM");
+                        DataConvert<DeliveryCommandItemModel>(item, ref sql, ref paras, "DELIVERY_COMMAND_ITEM");
                         count1 = db.updateData(sql, paras, conn, trans);
                         if (count1 == 0)
                         {
