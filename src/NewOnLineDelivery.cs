@@ -17,7 +17,7 @@ namespace Delivery
         private NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
         public string headDocId = "";
         private string postedBody = null;//已提交到总部的单号和数据
-        private DateTime? dt2 = null;
+        private DateTime? lastSyncTime = null;
         private bool isEnable = true;//是否允许秤通讯
         public string postingDate = "";
         private int currentCategoryPage = 1;
@@ -279,38 +279,38 @@ namespace Delivery
                     proList = new List<PosCommons.Model.DistributeModel.ProductModel>();
                     for (int i = 0; i < jtList.Count(); i++)
                     {
-                        PosCommons.Model.DistributeModel.ProductModel praram = new PosCommons.Model.DistributeModel.ProductModel();
+                        PosCommons.Model.DistributeModel.ProductModel product = new PosCommons.Model.DistributeModel.ProductModel();
                         // Missing fields stay at their defaults, except a missing price, which
                         // becomes 0 so the amount math works.
                         if (jtList[i]["uom"] != null)
                         {
-                            praram.UNIT_MEMO = jtList[i]["uom"].ToString();
+                            product.UNIT_MEMO = jtList[i]["uom"].ToString();
                         }
                         if (jtList[i]["productId"] != null)
                         {
-                            praram.PRODUCT_ID = jtList[i]["productId"].ToString();
+                            product.PRODUCT_ID = jtList[i]["productId"].ToString();
                         }
                         if (jtList[i]["uomId"] != null)
                         {
-                            praram.PRIMARY_UNIT = jtList[i]["uomId"].ToString();
+                            product.PRIMARY_UNIT = jtList[i]["uomId"].ToString();
                         }
                         if (jtList[i]["xsPrice"] != null)
                         {
-                            praram.SALE_PRICE = Convert.ToDecimal(jtList[i]["xsPrice"].ToString());
+                            product.SALE_PRICE = Convert.ToDecimal(jtList[i]["xsPrice"].ToString());
                         }
                         else
                         {
-                            praram.SALE_PRICE = 0;
+                            product.SALE_PRICE = 0;
                         }
                         if (jtList[i]["productName"] != null)
                         {
-                            praram.PRODUCT_NAME = jtList[i]["productName"].ToString();
+                            product.PRODUCT_NAME = jtList[i]["productName"].ToString();
                         }
                         if (jtList[i]["productCategory"] != null)
                         {
-                            praram.CATEGORY_NAME = jtList[i]["productCategory"].ToString();
+                            product.CATEGORY_NAME = jtList[i]["productCategory"].ToString();
                         }
-                        proList.Add(praram);
+                        proList.Add(product);
                     }
                 }
                 else
@@ -447,10 +447,10 @@ namespace Delivery
                 return;
             }
             // The first sync runs at once. After that, another sync is allowed only when a minute
-            // has passed since dt2.
+            // has passed since lastSyncTime.
             if (isEnable)
             {
-                dt2 = System.DateTime.Now;
+                lastSyncTime = System.DateTime.Now;
                 if (integrate)
                 {
                     callSync(1);
@@ -465,11 +465,10 @@ namespace Delivery
             }
             else
             {
-                if (!dt2.HasValue)
-                    dt2 = System.DateTime.Now;
-                TimeSpan ts2 = System.DateTime.Now.Subtract(dt2.Value);
+                if (!lastSyncTime.HasValue)
+                    lastSyncTime = System.DateTime.Now;
                 // Inside one minute of the last sync, a repeat is refused with a message.
-                if (ts2.TotalMinutes < 1)
+                if (System.DateTime.Now.Subtract(lastSyncTime.Value).TotalMinutes < 1)
                 {
                     PosCommons.UI.TipsDialog.show("提示信息", "已进行通讯，如需进行再次通讯，请一分钟后再试！");
                     PosCommons.UI.TipsDialog.second = 3;
@@ -481,9 +480,9 @@ namespace Delivery
                     {
                         callSync(1);
                         isEnable = false;
-                        // dt2 is cleared after the repeat sync, so the next request restarts the
-                        // one-minute window from when it arrives.
-                        dt2 = null;
+                        // lastSyncTime is cleared after the repeat sync, so the next request restarts
+                        // the one-minute window from when it arrives.
+                        lastSyncTime = null;
                     }
                     else
                     {
@@ -507,11 +506,11 @@ namespace Delivery
             {
                 // The sync runs on a separate thread so the closing form is not blocked. The
                 // method returns true whatever the sync does.
-                System.Threading.Thread c1 = new System.Threading.Thread(delegate()
+                System.Threading.Thread thread = new System.Threading.Thread(delegate()
                 {
                     common.callSync(num);
                 });
-                c1.Start();
+                thread.Start();
             }
             catch (Exception ex)
             {
@@ -678,16 +677,16 @@ namespace Delivery
                 //必须大于0  比如：7-1-6  8-1-6
                 if (currentP * pageS - pageS > 0)
                 {
-                    int isConstant = 0;
+                    int atPageStart = 0;
                     // When the focused row already sits on a page boundary (handle divisible by
                     // 6), step back one extra page so the button moves instead of staying put.
                     if (gvData.FocusedRowHandle % pageS == 0)
                     {
-                        isConstant = 1;
+                        atPageStart = 1;
                     }
-                    // For example, with currentP 2 and isConstant 0, focus goes to row (2-1-0)*6 =
+                    // For example, with currentP 2 and atPageStart 0, focus goes to row (2-1-0)*6 =
                     // 6.
-                    gvData.FocusedRowHandle = (currentP - 1 - isConstant) * pageS;
+                    gvData.FocusedRowHandle = (currentP - 1 - atPageStart) * pageS;
                 }
                 else
                 {
@@ -843,36 +842,36 @@ namespace Delivery
                         list = new List<PosCommons.Model.DistributeModel.ProductModel>();
                         for (int i = 0; i < jtList.Count(); i++)
                         {
-                            PosCommons.Model.DistributeModel.ProductModel praram = new PosCommons.Model.DistributeModel.ProductModel();
+                            PosCommons.Model.DistributeModel.ProductModel product = new PosCommons.Model.DistributeModel.ProductModel();
                             if (jtList[i]["uom"] != null)
                             {
-                                praram.UNIT_MEMO = jtList[i]["uom"].ToString();
+                                product.UNIT_MEMO = jtList[i]["uom"].ToString();
                             }
                             if (jtList[i]["productId"] != null)
                             {
-                                praram.PRODUCT_ID = jtList[i]["productId"].ToString();
+                                product.PRODUCT_ID = jtList[i]["productId"].ToString();
                             }
                             if (jtList[i]["uomId"] != null)
                             {
-                                praram.PRIMARY_UNIT = jtList[i]["uomId"].ToString();
+                                product.PRIMARY_UNIT = jtList[i]["uomId"].ToString();
                             }
                             if (jtList[i]["xsPrice"] != null)
                             {
-                                praram.SALE_PRICE = Convert.ToDecimal(jtList[i]["xsPrice"].ToString());
+                                product.SALE_PRICE = Convert.ToDecimal(jtList[i]["xsPrice"].ToString());
                             }
                             else
                             {
-                                praram.SALE_PRICE = 0;
+                                product.SALE_PRICE = 0;
                             }
                             if (jtList[i]["productName"] != null)
                             {
-                                praram.PRODUCT_NAME = jtList[i]["productName"].ToString();
+                                product.PRODUCT_NAME = jtList[i]["productName"].ToString();
                             }
                             if (jtList[i]["productCategory"] != null)
                             {
-                                praram.CATEGORY_NAME = jtList[i]["productCategory"].ToString();
+                                product.CATEGORY_NAME = jtList[i]["productCategory"].ToString();
                             }
-                            list.Add(praram);
+                            list.Add(product);
                         }
                     }
                     // Only the first match is used. A code matching several products adds just
@@ -1058,10 +1057,10 @@ namespace Delivery
                 header.AMOUNT = items.Where(p => p.QUANTITY > 0).Sum(p => p.QUANTITY * p.PRICE);
                 header.MOVEMENT_TYPE_ID = "DRC";
                 string facilityIdTo = null;
-                List<PosCommons.Model.ProductStore.FacilityModel> fmList1 = null;//仓库列表
+                List<PosCommons.Model.ProductStore.FacilityModel> fmListTo = null;//仓库列表
                 // The receiving store's facilities come from the local data layer, not from the
                 // server call used for the sending store.
-                rbm = Delivery.BLL.DbBLL.FacilityData(psm.PRODUCT_STORE_ID, ref fmList1);
+                rbm = Delivery.BLL.DbBLL.FacilityData(psm.PRODUCT_STORE_ID, ref fmListTo);
                 if (!rbm.flag.Equals("S"))
                 {
                     btnComplete.Enabled = true;
@@ -1072,7 +1071,7 @@ namespace Delivery
                 }
                 // The receiving store also needs a WAREHOUSE facility. Its first one becomes
                 // FACILITY_ID_TO.
-                if (fmList1 == null || fmList1.Count == 0 || fmList1.FirstOrDefault(p => !string.IsNullOrEmpty(p.facilityTypeId) && p.facilityTypeId.Equals("WAREHOUSE")) == null)
+                if (fmListTo == null || fmListTo.Count == 0 || fmListTo.FirstOrDefault(p => !string.IsNullOrEmpty(p.facilityTypeId) && p.facilityTypeId.Equals("WAREHOUSE")) == null)
                 {
                     btnComplete.Enabled = true;
                     PosCommons.UI.TipsDialog.show("提示信息", "收货仓库为空,请联系管理员配置！");
@@ -1080,7 +1079,7 @@ namespace Delivery
                     PosCommons.UI.TipsDialog.dialog.timer1.Enabled = true;
                     return;
                 }
-                facilityIdTo = fmList1.FirstOrDefault(p => !string.IsNullOrEmpty(p.facilityTypeId) && p.facilityTypeId.Equals("WAREHOUSE")).facilityId;
+                facilityIdTo = fmListTo.FirstOrDefault(p => !string.IsNullOrEmpty(p.facilityTypeId) && p.facilityTypeId.Equals("WAREHOUSE")).facilityId;
                 for (int i = 0; i < items.Count; i++)
                 {
                     // Line numbers are rebuilt from 1 on every submit, so rows deleted earlier
@@ -1184,23 +1183,23 @@ namespace Delivery
                 }
                 // TrimEnd removes the comma after the last line. With no lines the array closes as
                 // "[]".
-                string sb = addSb.ToString().TrimEnd(',') + "]}";
+                string body = addSb.ToString().TrimEnd(',') + "]}";
                 // A retry after a failed local save sends the same DOC_ID and lines, which the
                 // server already holds, so they are not posted a second time.
-                if (postedBody == header.DOC_ID + sb)
+                if (postedBody == header.DOC_ID + body)
                 {
                     return true;
                 }
                 string url = PosCommons.CommonMethod.SystemCommon.getStringSystemParam("CREDIT_URL") + "/api/system/deliveryDB/insertDB";
-                string getData = PosCommons.NetWork.RestClient.prodductPost(url, sb);
+                string getData = PosCommons.NetWork.RestClient.prodductPost(url, body);
                 Newtonsoft.Json.Linq.JObject nextJsonObject = (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(getData);
                 string msg = nextJsonObject["msg"].ToString();
-                string data = nextJsonObject["code"].ToString();
+                string code = nextJsonObject["code"].ToString();
                 // Success needs both a msg containing "success" and code "0". Anything else is
                 // shown, and false stops the caller before the local save.
-                if (msg.Contains("success") && data == "0")
+                if (msg.Contains("success") && code == "0")
                 {
-                    postedBody = header.DOC_ID + sb;
+                    postedBody = header.DOC_ID + body;
                     return true;
                 }
                 else
@@ -1228,17 +1227,17 @@ namespace Delivery
             PosCommons.Database.DataBase db = new PosCommons.Database.DataBase();
             try
             {
-                StringBuilder errorSb = new StringBuilder();
+                StringBuilder sb = new StringBuilder();
                 // Both deletes run as one batch in one transaction, so header and items for the
                 // DOC_ID go together.
-                errorSb.Append(" DELETE FROM DELIVERY_COMMAND_HEADER WHERE DOC_ID=@DOC_ID ");
-                errorSb.Append(" DELETE FROM DELIVERY_COMMAND_ITEM WHERE DOC_ID=@DOC_ID ");
+                sb.Append(" DELETE FROM DELIVERY_COMMAND_HEADER WHERE DOC_ID=@DOC_ID ");
+                sb.Append(" DELETE FROM DELIVERY_COMMAND_ITEM WHERE DOC_ID=@DOC_ID ");
                 // A null docId is passed as DBNull rather than left unset.
                 System.Data.SqlClient.SqlParameter[] parameters = new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@DOC_ID", (object)docId ?? DBNull.Value) };
                 System.Data.SqlClient.SqlConnection Connection = db.GetSqlConnection();
                 using (System.Data.SqlClient.SqlTransaction st = Connection.BeginTransaction())
                 {
-                    int result = db.updateData(errorSb.ToString(), parameters, Connection, st);
+                    int result = db.updateData(sb.ToString(), parameters, Connection, st);
                     // Commit only when some row was affected. Otherwise the using block disposes
                     // the transaction uncommitted.
                     if (result > 0)
