@@ -110,10 +110,10 @@ namespace Delivery
                 return;
             }
             // The first sync runs at once. After that, a new sync is refused until at least one
-            // minute has passed since dt2.
+            // minute has passed since lastSyncTime.
             if (isEnable)
             {
-                dt2 = DateTime.Now;
+                lastSyncTime = DateTime.Now;
                 if (isMain)
                 {
                     callSync(1);
@@ -129,12 +129,11 @@ namespace Delivery
             }
             else
             {
-                // If dt2 was never set, it is set to now, so the check below counts as within the
-                // minute and the sync is refused.
-                if (dt2 == null)
-                    dt2 = DateTime.Now;
-                DateTime dt1 = DateTime.Now;
-                if ((dt1 - dt2.Value).TotalMinutes < 1)
+                // If lastSyncTime was never set, it is set to now, so the check below counts as
+                // within the minute and the sync is refused.
+                if (lastSyncTime == null)
+                    lastSyncTime = DateTime.Now;
+                if ((DateTime.Now - lastSyncTime.Value).TotalMinutes < 1)
                 {
                     TipsDialog.show("提示信息", "已进行通讯，如需进行再次通讯，请一分钟后再试！");
                     TipsDialog.second = 3;
@@ -147,9 +146,9 @@ namespace Delivery
                     {
                         callSync(1);
                         isEnable = false;
-                        // Clearing dt2 means the next click sets a new time and must wait another
-                        // minute.
-                        dt2 = null;
+                        // Clearing lastSyncTime means the next click sets a new time and must wait
+                        // another minute.
+                        lastSyncTime = null;
                     }
                     else
                     {
@@ -284,8 +283,8 @@ namespace Delivery
                     }
                     else
                     {
-                        OnLineConfirmNum confromWin = new OnLineConfirmNum(pm.PRODUCT_ID, pm.PRODUCT_NAME,true);
-                        if (DialogResult.OK == confromWin.ShowDialog())
+                        OnLineConfirmNum confirmWin = new OnLineConfirmNum(pm.PRODUCT_ID, pm.PRODUCT_NAME,true);
+                        if (DialogResult.OK == confirmWin.ShowDialog())
                         {
                             if (items == null)
                             {
@@ -295,12 +294,12 @@ namespace Delivery
                             {
                                 PRODUCT_ID = pm.PRODUCT_ID,
                                 PRODUCT_NAME = pm.PRODUCT_NAME,
-                                QUANTITY = confromWin.num,
+                                QUANTITY = confirmWin.num,
                                 PRICE = pm.SALE_PRICE,
                                 PRIMARY_UNIT = pm.PRIMARY_UNIT,
                                 CATEGORY_NAME = categoryName,
                                 UNIT_DESC = pm.UNIT_MEMO,
-                                SALE_PRICE = Math.Round(Convert.ToDecimal(confromWin.num * pm.SALE_PRICE), 2)
+                                SALE_PRICE = Math.Round(Convert.ToDecimal(confirmWin.num * pm.SALE_PRICE), 2)
                             };
                             items.Add(model);
                             this.gcData.DataSource = items;
@@ -594,38 +593,38 @@ namespace Delivery
                         pms = new List<ProductModel>();
                         for (int i = 0; i < listarr.Count(); i++)
                         {
-                            ProductModel SaleGoodsDto = new ProductModel();
+                            ProductModel product = new ProductModel();
                             if (listarr[i]["uom"] != null)
                             {
-                                SaleGoodsDto.UNIT_MEMO = listarr[i]["uom"].ToString();
+                                product.UNIT_MEMO = listarr[i]["uom"].ToString();
                             }
                             if (listarr[i]["productId"] != null)
                             {
-                                SaleGoodsDto.PRODUCT_ID = listarr[i]["productId"].ToString();
+                                product.PRODUCT_ID = listarr[i]["productId"].ToString();
                             }
                             if (listarr[i]["uomId"] != null)
                             {
-                                SaleGoodsDto.PRIMARY_UNIT = listarr[i]["uomId"].ToString();
+                                product.PRIMARY_UNIT = listarr[i]["uomId"].ToString();
                             }
                             if (listarr[i]["xsPrice"] != null)
                             {
                                 // A missing price becomes 0, so the line amount comes out as 0.00
                                 // and not null.
-                                SaleGoodsDto.SALE_PRICE = Convert.ToDecimal(listarr[i]["xsPrice"].ToString());
+                                product.SALE_PRICE = Convert.ToDecimal(listarr[i]["xsPrice"].ToString());
                             }
                             else
                             {
-                                SaleGoodsDto.SALE_PRICE = 0;
+                                product.SALE_PRICE = 0;
                             }
                             if (listarr[i]["productName"] != null)
                             {
-                                SaleGoodsDto.PRODUCT_NAME = listarr[i]["productName"].ToString();
+                                product.PRODUCT_NAME = listarr[i]["productName"].ToString();
                             }
                             if (listarr[i]["productCategory"] != null)
                             {
-                                SaleGoodsDto.CATEGORY_NAME = listarr[i]["productCategory"].ToString();
+                                product.CATEGORY_NAME = listarr[i]["productCategory"].ToString();
                             }
-                            pms.Add(SaleGoodsDto);
+                            pms.Add(product);
                         }
                     }
                     if (pms ==  null || pms.Count == 0)
@@ -672,8 +671,8 @@ namespace Delivery
                     }
                     else
                     { 
-                        OnLineConfirmNum confromWin = new OnLineConfirmNum(pms[0].PRODUCT_ID, pms[0].PRODUCT_NAME, true);
-                        if (DialogResult.OK == confromWin.ShowDialog())
+                        OnLineConfirmNum confirmWin = new OnLineConfirmNum(pms[0].PRODUCT_ID, pms[0].PRODUCT_NAME, true);
+                        if (DialogResult.OK == confirmWin.ShowDialog())
                         {
                             if (items == null)
                             {
@@ -683,12 +682,12 @@ namespace Delivery
                             {
                                 PRODUCT_ID = pms[0].PRODUCT_ID,
                                 PRODUCT_NAME = pms[0].PRODUCT_NAME,
-                                QUANTITY = confromWin.num,
+                                QUANTITY = confirmWin.num,
                                 PRICE = pms[0].SALE_PRICE,
                                 PRIMARY_UNIT = pms[0].PRIMARY_UNIT,
                                 CATEGORY_NAME = pms[0].CATEGORY_NAME,
                                 UNIT_DESC = pms[0].UNIT_MEMO,
-                                SALE_PRICE = Math.Round(Convert.ToDecimal(confromWin.num * pms[0].SALE_PRICE), 2)
+                                SALE_PRICE = Math.Round(Convert.ToDecimal(confirmWin.num * pms[0].SALE_PRICE), 2)
                             };
                             items.Add(model);
                             gcData.DataSource = items;

@@ -32,7 +32,7 @@ namespace Delivery
         Logger logger = LogManager.GetCurrentClassLogger();
         public string headDocId = "";
         string postedBody = null;//已提交到总部的单号和数据
-        DateTime? dt2 = null;
+        DateTime? lastSyncTime = null;
         private bool isEnable = true;
 
         private System.ComponentModel.IContainer components = null;
