@@ -257,25 +257,25 @@ namespace Delivery
                     "\",\"deliveryDBItems\":[");
                 if (ditem != null && ditem.Count > 0)
                 {
-                    foreach (DeliveryCommandItemModel items in ditem)
+                    foreach (DeliveryCommandItemModel item in ditem)
                     {
                         sbs.Append("{");
-                        sbs.Append("\"lineNo\":\"" + items.LINE_NO +
-                                "\",\"productId\":\"" + items.PRODUCT_ID +
-                                "\",\"productName\":\"" + HttpUtility.JavaScriptStringEncode(items.PRODUCT_NAME) +
-                                "\",\"quantity\":\"" + items.QUANTITY +
-                                "\",\"unit\":\"" + HttpUtility.JavaScriptStringEncode(items.PRIMARY_UNIT) +
-                                "\",\"price2\":\"" + items.PRICE +
-                                "\",\"amount2\":\"" + Math.Round(Convert.ToDecimal(items.PRICE * items.QUANTITY), 2) +
+                        sbs.Append("\"lineNo\":\"" + item.LINE_NO +
+                                "\",\"productId\":\"" + item.PRODUCT_ID +
+                                "\",\"productName\":\"" + HttpUtility.JavaScriptStringEncode(item.PRODUCT_NAME) +
+                                "\",\"quantity\":\"" + item.QUANTITY +
+                                "\",\"unit\":\"" + HttpUtility.JavaScriptStringEncode(item.PRIMARY_UNIT) +
+                                "\",\"price2\":\"" + item.PRICE +
+                                "\",\"amount2\":\"" + Math.Round(Convert.ToDecimal(item.PRICE * item.QUANTITY), 2) +
                                 "\"},");
                     }
                 }
                 // Each item ends with a comma, so the last one is trimmed off. With no items the
                 // list closes as an empty array "[]".
-                var strV = sbs.ToString().TrimEnd(',') + "]}";
+                var body = sbs.ToString().TrimEnd(',') + "]}";
                 // A retry after a failed local save sends the same DOC_ID and lines, which head
                 // office already holds, so they are not posted a second time.
-                if (postedBody == header.DOC_ID + strV)
+                if (postedBody == header.DOC_ID + body)
                 {
                     return true;
                 }
@@ -283,7 +283,7 @@ namespace Delivery
                 string url = SystemCommon.getStringSystemParam("CREDIT_URL") + "/api/system/deliveryDB/insertDB";
 
                 //获取sessionid,调接口
-                var httpResult = RestClient.prodductPost(url, strV);
+                var httpResult = RestClient.prodductPost(url, body);
                 JObject obj = (JObject)JsonConvert.DeserializeObject(httpResult);
 
                 // Head office accepts with code "0"; any other code is shown with its msg, and
@@ -292,7 +292,7 @@ namespace Delivery
                 string code = obj["code"].ToString();
                 if (code == "0")
                 {
-                    postedBody = header.DOC_ID + strV;
+                    postedBody = header.DOC_ID + body;
                     return true;
                 }
                 TipsDialog.show("提示信息", msg);
