@@ -1,5 +1,5 @@
-// The jobs of the transfer screen NewOnLineDelivery, opened as the host opens it (Run.DeliveryShow),
-// then the rules they rest on.
+// What the transfer screen NewOnLineDelivery does, opened as the host opens it (Run.DeliveryShow),
+// then the rules that work rests on.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

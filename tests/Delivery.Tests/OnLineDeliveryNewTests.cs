@@ -1,4 +1,4 @@
-// The jobs of the older screen OnLineDeliveryNew, opened by the host as new OnLineDeliveryNew(mainForm, null).
+// What the older screen OnLineDeliveryNew does, opened by the host as new OnLineDeliveryNew(mainForm, null).
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// The rules and error paths that the transfer jobs rest on, driven through NewOnLineDelivery as the
+// The rules and error paths that a transfer rests on, driven through NewOnLineDelivery as the
 // host opens it.
 using System;
 using System.Collections.Generic;
