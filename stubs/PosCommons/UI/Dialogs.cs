@@ -33,7 +33,7 @@ namespace PosCommons.UI
         public static void show(string title, string msg)
         {
             if (dialog != null && !dialog.IsDisposed)
-                dialog.Close();
+                dialog.Dispose();
             dialog = new TipsDialog(title, msg);
             dialog.Show();
         }
@@ -43,7 +43,7 @@ namespace PosCommons.UI
             if (--second <= 0)
             {
                 timer1.Enabled = false;
-                Close();
+                Dispose();
             }
         }
 
